@@ -1,0 +1,8 @@
+#!/usr/bin/env bash
+# Builds both programs, tests their jobs and prints "N passed, N failed".
+dotnet build 001_ConsoleApplication1 && dotnet build 002_beep || exit 1
+pass=0 fail=0
+check() { if [ -n "$2" ] && [ "$2" = "$3" ]; then pass=$((pass + 1)); else fail=$((fail + 1)); echo "FAIL: $1"; fi; }
+check beep "$(TERM=dumb script -qec 002_beep/bin/Debug/net10.0/beep /dev/null)" $'\a'
+echo "$pass passed, $fail failed"
+[ $fail = 0 ]
