@@ -28,7 +28,7 @@ namespace ConsoleApplication1
             }
 
             // Initialize a new instance of the SpeechSynthesizer.
-            using (System.Speech.Synthesis.SpeechSynthesizer synth = new System.Speech.Synthesis.SpeechSynthesizer())
+            using (SpeechSynthesizer synth = new SpeechSynthesizer())
             {
                 // Routes output to the speakers; Speak then blocks until the whole message has
                 // been spoken.
